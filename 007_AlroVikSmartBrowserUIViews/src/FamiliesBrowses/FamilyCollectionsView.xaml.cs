@@ -1,0 +1,12 @@
+using System.Windows.Controls;
+
+namespace AlroVik.SmartBrowser.UI.Views.FamiliesBrowses {
+    public partial class FamilyCollectionsView : UserControl {
+        /// <summary>
+        /// Only loads the XAML markup; no behaviour lives here.
+        /// </summary>
+        public FamilyCollectionsView() {
+            InitializeComponent();
+        }
+    }
+}
