@@ -1,0 +1,50 @@
+using System;
+using AlroVik.BimCore.Services.ElementProviders;
+using AlroVik.ElementExtentions.StorageClasses;
+using AlroVik.Geometry;
+using AlroVik.Revit.Extentions.Common.Controls.SortMarkClasses.Controllers;
+using AlroVik.Revit.Extentions.Forms;
+using AlroVik.SmartBrowser.BusinessLogic.FamiliesRenumbering;
+using AlroVik.SmartBrowser.Common;
+using AlroVik.SmartBrowser.DAL.LibraryReaders.LibraryControllers;
+using Autodesk.Revit.DB;
+
+namespace AlroVik.Example
+{
+    /// <summary>
+    /// Builds a small document through the Revit stand-in and prints what the parts give for it.
+    /// </summary>
+    internal static class Program
+    {
+        private static void Main()
+        {
+            var doc = new Document();
+            Material.Create(doc, "Brick");
+            var host = new Wall(doc) { Name = "Host wall" };
+            var insert = new Wall(doc) { Name = "Inserted wall" };
+
+            Console.WriteLine("Walls in the document: " + new ElementsProviderOfType(typeof(Wall)).Provide(doc).Count);
+            Console.WriteLine("Materials in the document: " + new ElementsProviderOfType(typeof(Material)).Provide(doc).Count);
+
+            var data = new InsertedElementData();
+            data.AddItem(host, insert);
+            data.Delete(insert);
+            Console.WriteLine("Inserted items after delete: " + data.Items.Count);
+
+            Line line = Line.CreateBound(new XYZ(0, 0, 0), new XYZ(5, 0, 0));
+            Line reversed = Line.CreateBound(new XYZ(5, 0, 0), new XYZ(0, 0, 0));
+            Console.WriteLine("Line equals its reverse: " + new LineComparer().Equals(line, reversed));
+
+            var failures = new FailuresAccessor("Change type", new FailureMessageAccessor(BuiltInFailures.FamilyFailures.CannotMakeTypeCB));
+            Console.WriteLine("Failure preprocessing: " + new CantReplaceWarningSwallower().PreprocessFailures(failures));
+
+            Console.WriteLine(new SortMarkViewItem { CurrentMark = "W1", NewMark = "W2", SortMarkId = "1" });
+
+            var numbering = new FamilyNumberingResult();
+            numbering.RenumberedTypes.Add(new TypeNumberingResult { Success = true });
+            Console.WriteLine("Family renumbering valid: " + numbering.IsValid());
+
+            Console.WriteLine("Same category: " + new CategoryNameAndId("Walls", 1).Equals(new CategoryNameAndId("Murs", 1)));
+        }
+    }
+}
