@@ -1,7 +1,10 @@
 using System;
+using System.IO;
+using System.Xml.Serialization;
 using AlroVik.BimCore.Services.ElementProviders;
 using AlroVik.ElementExtentions.StorageClasses;
 using AlroVik.Geometry;
+using AlroVik.Licensing;
 using AlroVik.Revit.Extentions.Common.Controls.SortMarkClasses.Controllers;
 using AlroVik.Revit.Extentions.Forms;
 using AlroVik.SmartBrowser.BusinessLogic.FamiliesRenumbering;
@@ -45,6 +48,20 @@ namespace AlroVik.Example
             Console.WriteLine("Family renumbering valid: " + numbering.IsValid());
 
             Console.WriteLine("Same category: " + new CategoryNameAndId("Walls", 1).Equals(new CategoryNameAndId("Murs", 1)));
+
+            using (var reader = File.OpenText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Distributor.config")))
+            {
+                var config = (DistributorConfiguration)new XmlSerializer(typeof(DistributorConfiguration)).Deserialize(reader);
+                config.AppSettings.Adds.ForEach(add => Console.WriteLine("Distributor setting " + add.Key + " = " + add.Value));
+            }
+
+            bool toolRan = false;
+            Licenses.LaunchProtectedTool(() =>
+            {
+                Licenses.CheckForSmartBrowserLicense();
+                toolRan = true;
+            });
+            Console.WriteLine("Protected tool ran: " + toolRan);
         }
     }
 }
