@@ -1,0 +1,8 @@
+namespace AlroVik.Wpf.Styles;
+
+/// <summary>
+/// The resources every theme shares.
+/// </summary>
+public class CommonTheme : IThemeResources
+{
+}

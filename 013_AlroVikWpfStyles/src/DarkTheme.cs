@@ -1,0 +1,8 @@
+namespace AlroVik.Wpf.Styles;
+
+/// <summary>
+/// The dark theme's resources.
+/// </summary>
+public class DarkTheme : IThemeResources
+{
+}

@@ -1,0 +1,8 @@
+namespace AlroVik.Wpf.Styles;
+
+/// <summary>
+/// The resources of one theme.
+/// </summary>
+public interface IThemeResources
+{
+}

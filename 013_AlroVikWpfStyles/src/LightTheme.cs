@@ -1,0 +1,8 @@
+namespace AlroVik.Wpf.Styles;
+
+/// <summary>
+/// The light theme's resources.
+/// </summary>
+public class LightTheme : IThemeResources
+{
+}

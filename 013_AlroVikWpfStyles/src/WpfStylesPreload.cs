@@ -1,0 +1,8 @@
+namespace AlroVik.Wpf.Styles;
+
+/// <summary>
+/// Constructed by the WPF preloader so that this library is loaded ahead of the first window.
+/// </summary>
+public class WpfStylesPreload
+{
+}

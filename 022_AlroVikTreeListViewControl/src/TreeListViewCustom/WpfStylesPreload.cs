@@ -1,0 +1,9 @@
+namespace AlroVik.TreeListViewControl.TreeListViewCustom
+{
+    /// <summary>
+    /// Constructed by the WPF preloader so that this library is loaded ahead of the first window.
+    /// </summary>
+    public class WpfStylesPreload
+    {
+    }
+}
