@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.IO;
 using System.Xml.Serialization;
 using AlroVik.BimCore.Services.ElementProviders;
@@ -10,6 +11,7 @@ using AlroVik.Revit.Extentions.Forms;
 using AlroVik.SmartBrowser.BusinessLogic.FamiliesRenumbering;
 using AlroVik.SmartBrowser.Common;
 using AlroVik.SmartBrowser.DAL.LibraryReaders.LibraryControllers;
+using AlroVik.SmartBrowser.Mui;
 using Autodesk.Revit.DB;
 
 namespace AlroVik.Example
@@ -54,6 +56,10 @@ namespace AlroVik.Example
                 var config = (DistributorConfiguration)new XmlSerializer(typeof(DistributorConfiguration)).Deserialize(reader);
                 config.AppSettings.Adds.ForEach(add => Console.WriteLine("Distributor setting " + add.Key + " = " + add.Value));
             }
+
+            CultureInfo.CurrentUICulture = new CultureInfo("de-DE");
+            Console.WriteLine("Translated: " + SmartBrowserMui.GetString("Library", "Library"));
+            Console.WriteLine("Not translated, default: " + SmartBrowserMui.GetString("Tags", "Tags"));
 
             bool toolRan = false;
             Licenses.LaunchProtectedTool(() =>
