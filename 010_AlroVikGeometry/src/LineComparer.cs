@@ -15,9 +15,9 @@ namespace AlroVik.Geometry
         {
             try
             {
-                // Hash uses the printed end points in order, so a line and its reverse can hash
-                // differently though compared equal.
-                return (CurveUtils.GetEndPoint(obj, 0).ToString() + CurveUtils.GetEndPoint(obj, 1).ToString()).GetHashCode();
+                // Hash combines the printed end points in either order, so a line and its reverse
+                // hash alike, as they compare equal.
+                return CurveUtils.GetEndPoint(obj, 0).ToString().GetHashCode() ^ CurveUtils.GetEndPoint(obj, 1).ToString().GetHashCode();
             }
             catch { }
             // Falls back to the object hash when reading end points throws.
