@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using AlroVik.BimCore.Services.ElementProviders;
 using AlroVik.ElementExtentions.StorageClasses;
+using AlroVik.ElementExtentions.StorageClasses.CNC.DataClasses;
 using Autodesk.Revit.DB;
 using Xunit;
 
@@ -50,6 +51,22 @@ namespace AlroVik.Tests
             data.Delete(new Wall(doc));
 
             Assert.Single(data.Items);
+        }
+
+        [Fact]
+        public void CncCommandInfo_NotifiesEachPropertyThatIsSet()
+        {
+            var info = new CncCommandInfo();
+            var changed = new List<string>();
+            info.PropertyChanged += (sender, e) => changed.Add(e.PropertyName);
+
+            info.Command = new CncCommand();
+            info.CommandCode = "D12";
+            info.DimensionFromStartEnd = 150;
+            info.CommandTolerance = 0.5;
+            info.CommandLength = 40;
+
+            Assert.Equal(new[] { "Command", "CommandCode", "DimensionFromStartEnd", "CommandTolerance", "CommandLength" }, changed);
         }
     }
 }

@@ -1,4 +1,5 @@
 using System.ComponentModel;
+using System.Runtime.CompilerServices;
 
 namespace AlroVik.ElementExtentions.StorageClasses.CNC.DataClasses
 {
@@ -41,7 +42,11 @@ namespace AlroVik.ElementExtentions.StorageClasses.CNC.DataClasses
             // The ! only silences the nullable warning. Command is still null after the
             // parameterless constructor.
             get => command!;
-            set => command = value;
+            set
+            {
+                command = value;
+                OnPropertyChanged();
+            }
         }
 
 
@@ -49,28 +54,49 @@ namespace AlroVik.ElementExtentions.StorageClasses.CNC.DataClasses
         {
             // Starts empty rather than null, but the setter accepts null.
             get => commandCode!;
-            set => commandCode = value;
+            set
+            {
+                commandCode = value;
+                OnPropertyChanged();
+            }
         }
 
         public double DimensionFromStartEnd
         {
             get => dimensionFromStartEnd;
-            set => dimensionFromStartEnd = value;
+            set
+            {
+                dimensionFromStartEnd = value;
+                OnPropertyChanged();
+            }
         }
 
         public double CommandTolerance
         {
             get => commandTolerance;
-            set => commandTolerance = value;
+            set
+            {
+                commandTolerance = value;
+                OnPropertyChanged();
+            }
         }
 
         public double CommandLength
         {
             get => commandLength;
-            set => commandLength = value;
+            set
+            {
+                commandLength = value;
+                OnPropertyChanged();
+            }
         }
 
         public event PropertyChangedEventHandler? PropertyChanged;
+
+        private void OnPropertyChanged([CallerMemberName] string? propertyName = null)
+        {
+            PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName));
+        }
 
 
     }
