@@ -1,4 +1,3 @@
-using System.Collections;
 using System.Collections.Generic;
 using Autodesk.Revit.DB;
 using AlroVik.ElementUtils;
@@ -19,17 +18,15 @@ namespace AlroVik.Revit.Extentions.Common.Controls.RoomData.HellperClasses
 					IList<CompoundStructureLayer> layers = compoundStructure.GetLayers();
 					if (layers != null)
 					{
-						IEnumerator enumerator = layers.GetEnumerator();
-						while (enumerator.MoveNext())
+						foreach (CompoundStructureLayer compoundStructureLayer in layers)
 						{
-							CompoundStructureLayer compoundStructureLayer = enumerator.Current as CompoundStructureLayer;
 							Element element = oWall.Document.GetElement(compoundStructureLayer.MaterialId.IntOrLong());
 							// No break here, so every layer that resolves to a Material overwrites
 							// the previous one and the last such layer wins. Layers whose id gives
 							// no Material are skipped.
-							if (element is Material)
+							if (element is Material layerMaterial)
 							{
-								material = (element as Material);
+								material = layerMaterial;
 							}
 						}
 					}
@@ -55,14 +52,12 @@ namespace AlroVik.Revit.Extentions.Common.Controls.RoomData.HellperClasses
 					IList<CompoundStructureLayer> layers = compoundStructure.GetLayers();
 					if (layers != null)
 					{
-						IEnumerator enumerator = layers.GetEnumerator();
-						while (enumerator.MoveNext())
+						foreach (CompoundStructureLayer compoundStructureLayer in layers)
 						{
-							CompoundStructureLayer compoundStructureLayer = enumerator.Current as CompoundStructureLayer;
 							Element element = oWall.Document.GetElement(compoundStructureLayer.MaterialId.IntOrLong());
-							if (element is Material)
+							if (element is Material layerMaterial)
 							{
-								material = (element as Material);
+								material = layerMaterial;
 								// Stop at the first layer that resolves to a Material, so the
 								// first such layer wins.
 								break;
